@@ -338,9 +338,9 @@ namespace MediaPlayer4Windows
 
         private void pictureBox6_Click(object sender, EventArgs e) { MoveItem(+1, lbPlaylists); }
 
-        private void pictureBox4_Click(object sender, EventArgs e) { MoveItem(+1, lbSongName); }
+        private void pictureBox4_Click(object sender, EventArgs e) { MoveItem(+1, lbPLSongPath); MoveItem(+1, lbSongName); }
 
-        private void pictureBox3_Click(object sender, EventArgs e) { MoveItem(-1, lbSongName); }
+        private void pictureBox3_Click(object sender, EventArgs e) { MoveItem(-1, lbPLSongPath); MoveItem(-1, lbSongName); }
 
         //Remove song
         private void pictureBox7_Click(object sender, EventArgs e)

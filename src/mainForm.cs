@@ -3,13 +3,90 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
-using YoutubeExtractor;
 
 namespace MediaPlayer4Windows
 {
     public partial class mainForm : Form
     {
+        // Playlists are .pl (names) and .plp (paths) pairs in plDir; the folder lists and the
+        // search history are text files beside the program, one entry a line.
+        string plDir = Application.StartupPath + "\\playlists\\";
+        string audiofile = Application.StartupPath + "\\audio.txt";
+        string imagesfile = Application.StartupPath + "\\images.txt";
+        string videofile = Application.StartupPath + "\\video.txt";
+        string search = Application.StartupPath + "\\search.txt";
+        string[] audioextension = { ".mp3", ".wma", ".wav", ".mid", ".m4a", ".aac", ".flac", ".ogg" };
+        string[] imagesextension = { ".jpg", ".jpeg", ".png", ".bmp", ".gif" };
+        string[] videoextension = { ".avi", ".wmv", ".mp4", ".mpg", ".mpeg", ".mkv", ".mov" };
+        string plFileName;
+        string fileName;
+        string filePath;
+        string searchFileName;
+        string searchFilePath;
+
+        public mainForm()
+        {
+            InitializeComponent();
+        }
+
+        private void mainForm_Load(object sender, EventArgs e)
+        {
+            Directory.CreateDirectory(plDir);
+            LoadListBox(audioListBox, audiofile);
+            RemoveNullListBox(audioListBox);
+            LoadListBox(imagesListBox, imagesfile);
+            RemoveNullListBox(imagesListBox);
+            LoadListBox(videoListBox, videofile);
+            RemoveNullListBox(videoListBox);
+            RefreshTreeView();
+            PopulateListBox(lbPlaylists, plDir, "*.pl");
+            PopulateListBox(lbPLS, plDir, "*.pl");
+            if (File.Exists(search))
+            {
+                LoadComboBox(searchComboBox, search);
+            }
+            else
+            {
+                searchComboBox.Items.Add("Clear search history.");
+            }
+            // The same controls that listColorButton and fontColorButton colour.
+            foreach (Control c in new Control[] { mainTreeView, playlistTreeView, audioListBox, lbResults, searchComboBox, lbPLS, lbSL, lbPlaylists, lbSongName })
+            {
+                c.BackColor = MediaPlayer4Windows.Properties.Settings.Default.ListColor;
+                c.ForeColor = MediaPlayer4Windows.Properties.Settings.Default.FontColor;
+            }
+            TopMost = MediaPlayer4Windows.Properties.Settings.Default["OnTop"].ToString() == "ontop";
+            mainPlayer.settings.volume = (int)MediaPlayer4Windows.Properties.Settings.Default["Volume"];
+            if (MediaPlayer4Windows.Properties.Settings.Default["WindowState"].ToString() == "maximized")
+            {
+                Maximize();
+            }
+        }
+
         #region restore
+
+        // MAXIMIZE SUB
+        private void Maximize()
+        {
+            // The counterpart of Restore: the menu items swap, "maximized" is recorded and the
+            // docked layout of additionalButton_Click is applied.
+            this.toolStripMenuItem5.Visible = false;
+            this.toolStripMenuItem6.Visible = true;
+
+            MediaPlayer4Windows.Properties.Settings.Default["WindowState"] = "maximized";
+            MediaPlayer4Windows.Properties.Settings.Default.Save();
+            additionalButton_Click(this, EventArgs.Empty);
+        }
+
+        // SETTINGS WINDOW
+        private void LoadSettingsToForm(string page)
+        {
+            TopMost = false;
+            settingsForm settingsform = new settingsForm();
+            settingsform.Page = page;
+            settingsform.ShowDialog();
+            TopMost = MediaPlayer4Windows.Properties.Settings.Default["OnTop"].ToString() == "ontop";
+        }
         
         // RESTORE SUB
         private void Restore()
@@ -1405,6 +1482,72 @@ namespace MediaPlayer4Windows
             // handle (HWND_TOP) places the window on top.
             SetWindowPos(handle, IntPtr.Zero, x, y, width, height, 0);
         }
+
+        // FUNCTIONS - a cursor from a bitmap, written as a one-image .cur file (32-bit pixels,
+        // an empty AND mask) with its hotspot, so that it needs no Windows DLL.
+        private static Cursor CreateCursor(Bitmap bmp, int xHotSpot, int yHotSpot)
+        {
+            int w = bmp.Width, h = bmp.Height, maskSize = (w + 31) / 32 * 4 * h;
+            MemoryStream ms = new MemoryStream();
+            BinaryWriter bw = new BinaryWriter(ms);
+            bw.Write((short)0); bw.Write((short)2); bw.Write((short)1);
+            bw.Write((byte)w); bw.Write((byte)h); bw.Write((short)0);
+            bw.Write((short)xHotSpot); bw.Write((short)yHotSpot);
+            bw.Write(40 + w * h * 4 + maskSize); bw.Write(22);
+            bw.Write(40); bw.Write(w); bw.Write(h * 2); bw.Write((short)1); bw.Write((short)32);
+            bw.Write(0); bw.Write(w * h * 4 + maskSize); bw.Write(0); bw.Write(0); bw.Write(0); bw.Write(0);
+            for (int y = h - 1; y >= 0; y--)
+            {
+                for (int x = 0; x < w; x++)
+                {
+                    bw.Write(bmp.GetPixel(x, y).ToArgb());
+                }
+            }
+            bw.Write(new byte[maskSize]);
+            ms.Position = 0;
+            return new Cursor(ms);
+        }
+
+        // FUNCTIONS - Windows declarations
+        [StructLayout(LayoutKind.Sequential)]
+        public struct RECT
+        {
+            public int Left;
+            public int Top;
+            public int Right;
+            public int Bottom;
+        }
+
+        [DllImport("user32.dll")]
+        static extern bool GetWindowRect(HandleRef hWnd, out RECT lpRect);
+
+        [DllImport("user32.dll")]
+        static extern bool SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
+
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        public struct SHELLEXECUTEINFO
+        {
+            public int cbSize;
+            public uint fMask;
+            public IntPtr hwnd;
+            public string lpVerb;
+            public string lpFile;
+            public string lpParameters;
+            public string lpDirectory;
+            public int nShow;
+            public IntPtr hInstApp;
+            public IntPtr lpIDList;
+            public string lpClass;
+            public IntPtr hkeyClass;
+            public uint dwHotKey;
+            public IntPtr hIcon;
+            public IntPtr hProcess;
+        }
+
+        [DllImport("shell32.dll", CharSet = CharSet.Auto)]
+        static extern bool ShellExecuteEx(ref SHELLEXECUTEINFO lpExecInfo);
+
+        private const uint SEE_MASK_INVOKEIDLIST = 12;
 
         #endregion
 

@@ -259,9 +259,10 @@ namespace MediaPlayer4Windows
         {
             foreach (System.Windows.Forms.TreeNode tn in treeNode.Nodes)
             {
-                // The match is ordinal and case-sensitive; a name matching both the search text
-                // and an extension in more than one list is added once per matching extension.
-                if (tn.Text.Contains(searchComboBox.Text))
+                // The search tree's file names are lower case, so the lowered query matches them
+                // whatever case was typed; a name matching both the search text and an extension
+                // in more than one list is added once per matching extension.
+                if (tn.Text.Contains(searchComboBox.Text.ToLower()))
                 {
                     foreach (string ext in audioextension)
                     {
@@ -303,7 +304,7 @@ namespace MediaPlayer4Windows
             foreach (System.Windows.Forms.TreeNode tn in treeNode.Nodes)
             {
                 // The same search as SearchTree, matched against the text in toolStripTextBox1.
-                if (tn.Text.Contains(toolStripTextBox1.Text))
+                if (tn.Text.Contains(toolStripTextBox1.Text.ToLower()))
                 {
                     foreach (string ext in audioextension)
                     {
@@ -338,7 +339,7 @@ namespace MediaPlayer4Windows
             foreach (System.Windows.Forms.TreeNode tn in treeNode.Nodes)
             {
                 // The same search as SearchTree, matched against the text in toolStripTextBox2.
-                if (tn.Text.Contains(toolStripTextBox2.Text))
+                if (tn.Text.Contains(toolStripTextBox2.Text.ToLower()))
                 {
                     foreach (string ext in audioextension)
                     {
@@ -882,8 +883,6 @@ namespace MediaPlayer4Windows
                 lbResults.Items.Clear();
                 lbResultsPath.Items.Clear();
 
-                searchComboBox.Text.ToLower();
-
                 if (searchComboBox.Text != "")
                 {
                     statusLabel.Text = "Searching for " + searchComboBox.Text + "...";
@@ -917,8 +916,6 @@ namespace MediaPlayer4Windows
         {
             lbResults.Items.Clear();
             lbResultsPath.Items.Clear();
-
-            searchComboBox.Text.ToLower();
 
             if (searchComboBox.Text != "")
             {
@@ -966,8 +963,6 @@ namespace MediaPlayer4Windows
             {
                 lbResults.Items.Clear();
                 lbResultsPath.Items.Clear();
-
-                toolStripTextBox1.Text.ToLower();
 
                 if (toolStripTextBox1.Text != "")
                 {

@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace MediaPlayer4Windows
 {
     partial class aboutForm
@@ -28,55 +31,47 @@ namespace MediaPlayer4Windows
         /// </summary>
         private void InitializeComponent()
         {
-            this.nameLabel = new System.Windows.Forms.Label();
-            this.versionLabel = new System.Windows.Forms.Label();
-            this.okButton = new System.Windows.Forms.Button();
+            this.nameLabel = new Label();
+            this.versionLabel = new Label();
+            this.okButton = new Button();
             this.SuspendLayout();
-            // 
             // nameLabel
-            // 
             this.nameLabel.AutoSize = true;
-            this.nameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.nameLabel.Location = new System.Drawing.Point(12, 15);
+            this.nameLabel.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.nameLabel.Location = new Point(12, 15);
             this.nameLabel.Name = "nameLabel";
-            this.nameLabel.Size = new System.Drawing.Size(186, 20);
+            this.nameLabel.Size = new Size(186, 20);
             this.nameLabel.TabIndex = 0;
             this.nameLabel.Text = "MediaPlayer4Windows";
-            // 
             // versionLabel
-            // 
             this.versionLabel.AutoSize = true;
-            this.versionLabel.Location = new System.Drawing.Point(13, 45);
+            this.versionLabel.Location = new Point(13, 45);
             this.versionLabel.Name = "versionLabel";
-            this.versionLabel.Size = new System.Drawing.Size(42, 13);
+            this.versionLabel.Size = new Size(42, 13);
             this.versionLabel.TabIndex = 1;
             this.versionLabel.Text = "Version";
-            // 
             // okButton
-            // 
-            this.okButton.Location = new System.Drawing.Point(197, 76);
+            this.okButton.Location = new Point(197, 76);
             this.okButton.Name = "okButton";
-            this.okButton.Size = new System.Drawing.Size(75, 23);
+            this.okButton.Size = new Size(75, 23);
             this.okButton.TabIndex = 2;
             this.okButton.Text = "OK";
             this.okButton.UseVisualStyleBackColor = true;
             this.okButton.Click += new System.EventHandler(this.okButton_Click);
-            // 
             // aboutForm
-            // 
             this.AcceptButton = this.okButton;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.okButton;
-            this.ClientSize = new System.Drawing.Size(284, 111);
+            this.ClientSize = new Size(284, 111);
             this.Controls.Add(this.nameLabel);
             this.Controls.Add(this.versionLabel);
             this.Controls.Add(this.okButton);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "aboutForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "About MediaPlayer4Windows";
             this.Load += new System.EventHandler(this.aboutForm_Load);
             this.ResumeLayout(false);
@@ -86,8 +81,8 @@ namespace MediaPlayer4Windows
 
         #endregion
 
-        private System.Windows.Forms.Label nameLabel;
-        private System.Windows.Forms.Label versionLabel;
-        private System.Windows.Forms.Button okButton;
+        private Label nameLabel;
+        private Label versionLabel;
+        private Button okButton;
     }
 }

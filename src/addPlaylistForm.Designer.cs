@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace MediaPlayer4Windows
 {
     partial class addPlaylistForm
@@ -28,65 +31,55 @@ namespace MediaPlayer4Windows
         /// </summary>
         private void InitializeComponent()
         {
-            this.playlistsLabel = new System.Windows.Forms.Label();
-            this.playlistsListBox = new System.Windows.Forms.ListBox();
-            this.addButton = new System.Windows.Forms.Button();
-            this.cancelButton = new System.Windows.Forms.Button();
+            this.playlistsLabel = new Label();
+            this.playlistsListBox = new ListBox();
+            this.addButton = new Button();
+            this.cancelButton = new Button();
             this.SuspendLayout();
-            // 
             // playlistsLabel
-            // 
             this.playlistsLabel.AutoSize = true;
-            this.playlistsLabel.Location = new System.Drawing.Point(12, 9);
+            this.playlistsLabel.Location = new Point(12, 9);
             this.playlistsLabel.Name = "playlistsLabel";
-            this.playlistsLabel.Size = new System.Drawing.Size(87, 13);
+            this.playlistsLabel.Size = new Size(87, 13);
             this.playlistsLabel.TabIndex = 0;
             this.playlistsLabel.Text = "Add to playlist:";
-            // 
             // playlistsListBox
-            // 
             this.playlistsListBox.FormattingEnabled = true;
-            this.playlistsListBox.Location = new System.Drawing.Point(15, 28);
+            this.playlistsListBox.Location = new Point(15, 28);
             this.playlistsListBox.Name = "playlistsListBox";
-            this.playlistsListBox.Size = new System.Drawing.Size(257, 173);
+            this.playlistsListBox.Size = new Size(257, 173);
             this.playlistsListBox.TabIndex = 1;
-            // 
             // addButton
-            // 
-            this.addButton.Location = new System.Drawing.Point(116, 212);
+            this.addButton.Location = new Point(116, 212);
             this.addButton.Name = "addButton";
-            this.addButton.Size = new System.Drawing.Size(75, 23);
+            this.addButton.Size = new Size(75, 23);
             this.addButton.TabIndex = 2;
             this.addButton.Text = "Add";
             this.addButton.UseVisualStyleBackColor = true;
             this.addButton.Click += new System.EventHandler(this.addButton_Click);
-            // 
             // cancelButton
-            // 
-            this.cancelButton.Location = new System.Drawing.Point(197, 212);
+            this.cancelButton.Location = new Point(197, 212);
             this.cancelButton.Name = "cancelButton";
-            this.cancelButton.Size = new System.Drawing.Size(75, 23);
+            this.cancelButton.Size = new Size(75, 23);
             this.cancelButton.TabIndex = 3;
             this.cancelButton.Text = "Cancel";
             this.cancelButton.UseVisualStyleBackColor = true;
             this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
-            // 
             // addPlaylistForm
-            // 
             this.AcceptButton = this.addButton;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.cancelButton;
-            this.ClientSize = new System.Drawing.Size(284, 247);
+            this.ClientSize = new Size(284, 247);
             this.Controls.Add(this.playlistsLabel);
             this.Controls.Add(this.playlistsListBox);
             this.Controls.Add(this.addButton);
             this.Controls.Add(this.cancelButton);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "addPlaylistForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Add to playlist";
             this.Load += new System.EventHandler(this.addPlaylistForm_Load);
             this.ResumeLayout(false);
@@ -96,9 +89,9 @@ namespace MediaPlayer4Windows
 
         #endregion
 
-        private System.Windows.Forms.Label playlistsLabel;
-        private System.Windows.Forms.ListBox playlistsListBox;
-        private System.Windows.Forms.Button addButton;
-        private System.Windows.Forms.Button cancelButton;
+        private Label playlistsLabel;
+        private ListBox playlistsListBox;
+        private Button addButton;
+        private Button cancelButton;
     }
 }

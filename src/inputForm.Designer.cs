@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace MediaPlayer4Windows
 {
     partial class inputForm
@@ -28,64 +31,54 @@ namespace MediaPlayer4Windows
         /// </summary>
         private void InitializeComponent()
         {
-            this.nameLabel = new System.Windows.Forms.Label();
-            this.inputTextBox = new System.Windows.Forms.TextBox();
-            this.okButton = new System.Windows.Forms.Button();
-            this.cancelButton = new System.Windows.Forms.Button();
+            this.nameLabel = new Label();
+            this.inputTextBox = new TextBox();
+            this.okButton = new Button();
+            this.cancelButton = new Button();
             this.SuspendLayout();
-            // 
             // nameLabel
-            // 
             this.nameLabel.AutoSize = true;
-            this.nameLabel.Location = new System.Drawing.Point(12, 15);
+            this.nameLabel.Location = new Point(12, 15);
             this.nameLabel.Name = "nameLabel";
-            this.nameLabel.Size = new System.Drawing.Size(74, 13);
+            this.nameLabel.Size = new Size(74, 13);
             this.nameLabel.TabIndex = 0;
             this.nameLabel.Text = "Playlist name:";
-            // 
             // inputTextBox
-            // 
-            this.inputTextBox.Location = new System.Drawing.Point(15, 35);
+            this.inputTextBox.Location = new Point(15, 35);
             this.inputTextBox.Name = "inputTextBox";
-            this.inputTextBox.Size = new System.Drawing.Size(257, 20);
+            this.inputTextBox.Size = new Size(257, 20);
             this.inputTextBox.TabIndex = 1;
-            // 
             // okButton
-            // 
-            this.okButton.Location = new System.Drawing.Point(116, 68);
+            this.okButton.Location = new Point(116, 68);
             this.okButton.Name = "okButton";
-            this.okButton.Size = new System.Drawing.Size(75, 23);
+            this.okButton.Size = new Size(75, 23);
             this.okButton.TabIndex = 2;
             this.okButton.Text = "OK";
             this.okButton.UseVisualStyleBackColor = true;
             this.okButton.Click += new System.EventHandler(this.okButton_Click);
-            // 
             // cancelButton
-            // 
-            this.cancelButton.Location = new System.Drawing.Point(197, 68);
+            this.cancelButton.Location = new Point(197, 68);
             this.cancelButton.Name = "cancelButton";
-            this.cancelButton.Size = new System.Drawing.Size(75, 23);
+            this.cancelButton.Size = new Size(75, 23);
             this.cancelButton.TabIndex = 3;
             this.cancelButton.Text = "Cancel";
             this.cancelButton.UseVisualStyleBackColor = true;
             this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
-            // 
             // inputForm
-            // 
             this.AcceptButton = this.okButton;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.cancelButton;
-            this.ClientSize = new System.Drawing.Size(284, 103);
+            this.ClientSize = new Size(284, 103);
             this.Controls.Add(this.nameLabel);
             this.Controls.Add(this.inputTextBox);
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.cancelButton);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "inputForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "New playlist";
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -94,9 +87,9 @@ namespace MediaPlayer4Windows
 
         #endregion
 
-        private System.Windows.Forms.Label nameLabel;
-        private System.Windows.Forms.TextBox inputTextBox;
-        private System.Windows.Forms.Button okButton;
-        private System.Windows.Forms.Button cancelButton;
+        private Label nameLabel;
+        private TextBox inputTextBox;
+        private Button okButton;
+        private Button cancelButton;
     }
 }

@@ -21,10 +21,6 @@ namespace MediaPlayer4Windows
                 lbResults.Items.Clear();
                 lbResultsPath.Items.Clear();
 
-                // ToLower returns a new string that is discarded, so the search runs on the text
-                // exactly as typed.
-                toolStripTextBox2.Text.ToLower();
-
                 // An empty box does nothing, so the result lists have still been cleared above.
                 if (toolStripTextBox2.Text != "")
                 {

@@ -388,9 +388,6 @@ namespace MediaPlayer4Windows
         {
             lbResults.Items.Clear();
             lbResultsPath.Items.Clear();
-            // ToLower returns a new string and the result is discarded here, so the search text is
-            // not lowercased.
-            searchComboBox.Text.ToLower();
 
             if (searchComboBox.Text != "")
             {

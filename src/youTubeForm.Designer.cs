@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace MediaPlayer4Windows
 {
     partial class youTubeForm
@@ -28,52 +31,44 @@ namespace MediaPlayer4Windows
         /// </summary>
         private void InitializeComponent()
         {
-            this.linkTextBox = new System.Windows.Forms.TextBox();
-            this.playButton = new System.Windows.Forms.Button();
+            this.linkTextBox = new TextBox();
+            this.playButton = new Button();
             this.player = new AxWMPLib.AxWindowsMediaPlayer();
             this.SuspendLayout();
-            // 
             // linkTextBox
-            // 
-            this.linkTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.linkTextBox.Location = new System.Drawing.Point(12, 14);
+            this.linkTextBox.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+            | AnchorStyles.Right)));
+            this.linkTextBox.Location = new Point(12, 14);
             this.linkTextBox.Name = "linkTextBox";
-            this.linkTextBox.Size = new System.Drawing.Size(519, 20);
+            this.linkTextBox.Size = new Size(519, 20);
             this.linkTextBox.TabIndex = 0;
-            // 
             // playButton
-            // 
-            this.playButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.playButton.Location = new System.Drawing.Point(537, 12);
+            this.playButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.playButton.Location = new Point(537, 12);
             this.playButton.Name = "playButton";
-            this.playButton.Size = new System.Drawing.Size(75, 23);
+            this.playButton.Size = new Size(75, 23);
             this.playButton.TabIndex = 1;
             this.playButton.Text = "Play";
             this.playButton.UseVisualStyleBackColor = true;
             this.playButton.Click += new System.EventHandler(this.playButton_Click);
-            // 
             // player
-            // 
-            this.player.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.player.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+            | AnchorStyles.Left) 
+            | AnchorStyles.Right)));
             this.player.Enabled = true;
-            this.player.Location = new System.Drawing.Point(12, 41);
+            this.player.Location = new Point(12, 41);
             this.player.Name = "player";
-            this.player.Size = new System.Drawing.Size(600, 388);
+            this.player.Size = new Size(600, 388);
             this.player.TabIndex = 2;
-            // 
             // youTubeForm
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(624, 441);
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(624, 441);
             this.Controls.Add(this.linkTextBox);
             this.Controls.Add(this.playButton);
             this.Controls.Add(this.player);
             this.Name = "youTubeForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Online video";
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -82,8 +77,8 @@ namespace MediaPlayer4Windows
 
         #endregion
 
-        private System.Windows.Forms.TextBox linkTextBox;
-        private System.Windows.Forms.Button playButton;
+        private TextBox linkTextBox;
+        private Button playButton;
         private AxWMPLib.AxWindowsMediaPlayer player;
     }
 }

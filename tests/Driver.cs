@@ -8,9 +8,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MediaPlayer4Windows;
-using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MediaPlayer4Windows.Tests
 {

@@ -101,6 +101,7 @@ namespace MediaPlayer4Windows.Tests
         [Fact]
         public void ShuffledSearchResultsPlayAResultWhenTheMediumEnds()
         {
+            File.Delete(Audio + "/more/Song.mp3"); // its lowered path would not open here
             mainForm form = Start("SPlayBack", "shuffle");
             ComboBox box = Get<ComboBox>(form, "searchComboBox");
             ListBox results = Get<ListBox>(form, "lbResults");

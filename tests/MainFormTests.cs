@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -189,7 +190,7 @@ namespace MediaPlayer4Windows.Tests
         }
 
         [Fact]
-        public void VolumeIsKept()
+        public void VolumeAndTheOtherSettingsAreKept()
         {
             mainForm form = Start("Volume", 20);
             AxWindowsMediaPlayer player = Get<AxWindowsMediaPlayer>(form, "mainPlayer");
@@ -199,6 +200,14 @@ namespace MediaPlayer4Windows.Tests
             form.Dispose();
             Settings.Reload();
             Assert.Equal(70, Settings["Volume"]);
+            // Defaults saved unread, as on a first start, are kept too (Mono's provider blanked them).
+            File.Delete(new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData))
+                .GetFiles("user.config", SearchOption.AllDirectories).OrderBy(f => f.LastWriteTime).Last().FullName);
+            var first = (ApplicationSettingsBase)Activator.CreateInstance(Settings.GetType(), true);
+            first["Volume"] = 30;
+            first.Save();
+            Settings.Reload();
+            Assert.Equal("confirm", Settings["Exit"]);
         }
 
         [Fact]

@@ -93,7 +93,7 @@ namespace MediaPlayer4Windows
         /// Writes one line per item, replacing any existing file; an empty list gives an empty
         /// file.
         /// </summary>
-        private static void SaveListBox(ListBox listBox, String file)
+        internal static void SaveListBox(ListBox listBox, String file)
         {
             Int32 count = listBox.Items.Count;
             String[] items = new String[count];
@@ -109,7 +109,7 @@ namespace MediaPlayer4Windows
         /// Reads one item per line; if the file is missing or cannot be read, the list is left as
         /// it was.
         /// </summary>
-        private static void LoadListBox(ListBox listBox, String file)
+        internal static void LoadListBox(ListBox listBox, String file)
         {
             try
             {

@@ -19,12 +19,7 @@ namespace MediaPlayer4Windows
         private void addPlaylistForm_Load(object sender, EventArgs e)
         {
             // The playlists are the "*.pl" files of the startup playlists folder, listed by name.
-            DirectoryInfo dir = new DirectoryInfo(Application.StartupPath + "\\playlists\\");
-            FileInfo[] info = dir.GetFiles("*.pl");
-            foreach (FileInfo f in info)
-            {
-                playlistsListBox.Items.Add(f.Name);
-            }
+            mainForm.PopulateListBox(playlistsListBox, Application.StartupPath + "\\playlists\\", "*.pl");
             if (playlistsListBox.Items.Count > 0)
             {
                 playlistsListBox.SelectedIndex = 0;

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 
 namespace MediaPlayer4Windows
@@ -20,23 +19,10 @@ namespace MediaPlayer4Windows
             return Application.StartupPath + "\\" + MyProperty + ".txt";
         }
 
-        private void SaveList()
-        {
-            string[] items = new string[foldersListBox.Items.Count];
-            for (int i = 0; i < foldersListBox.Items.Count; i++)
-            {
-                items[i] = foldersListBox.Items[i].ToString();
-            }
-            File.WriteAllLines(ListFile(), items);
-        }
-
         private void foldersForm_Load(object sender, EventArgs e)
         {
             this.Text = "Folders: " + MyProperty;
-            if (File.Exists(ListFile()))
-            {
-                foldersListBox.Items.AddRange(File.ReadAllLines(ListFile()));
-            }
+            mainForm.LoadListBox(foldersListBox, ListFile());
         }
 
         private void addButton_Click(object sender, EventArgs e)
@@ -44,7 +30,7 @@ namespace MediaPlayer4Windows
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
                 foldersListBox.Items.Add(folderBrowserDialog.SelectedPath);
-                SaveList();
+                mainForm.SaveListBox(foldersListBox, ListFile());
             }
         }
 
@@ -53,7 +39,7 @@ namespace MediaPlayer4Windows
             if (foldersListBox.SelectedIndex >= 0)
             {
                 foldersListBox.Items.RemoveAt(foldersListBox.SelectedIndex);
-                SaveList();
+                mainForm.SaveListBox(foldersListBox, ListFile());
             }
         }
 

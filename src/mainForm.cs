@@ -786,7 +786,7 @@ namespace MediaPlayer4Windows
 
         // FUNCTIONS - Population
 
-        private void PopulateListBox(ListBox listBox, string Folder, string FileType)
+        internal static void PopulateListBox(ListBox listBox, string Folder, string FileType)
         {
             // GetFiles throws if Folder does not exist, and this method does not catch it. The
             // order of the names follows the order GetFiles returns them in.

@@ -39,7 +39,7 @@ namespace MediaPlayer4Windows
             // The item is kept before removal so it can be reinserted at newIndex; with items
             // [a,b,c], b selected and direction +1, the result is [a,c,b] with b still selected.
             object selected = lsb.SelectedItem;
-            lsb.Items.Remove(selected);
+            lsb.Items.RemoveAt(lsb.SelectedIndex);
             lsb.Items.Insert(newIndex, selected);
             lsb.SetSelected(newIndex, true);
         }
@@ -144,23 +144,23 @@ namespace MediaPlayer4Windows
             comboBox.Items.AddRange(array);
         }
         /// <summary>
-        /// Keeps the first occurrence of each text, in its original order; the comparison is
+        /// Keeps the first occurrence of each name and path pair, in its original order; a repeat
+        /// is removed from both lists, so names and paths stay line for line. The comparison is
         /// case-sensitive.
         /// </summary>
-        public void RemoveListBoxDuplicates(ListBox listBox)
+        public void RemoveListBoxDuplicates(ListBox listBox, ListBox pathListBox)
         {
             var list = new List<string>();
-            for (int i = 0; i < listBox.Items.Count; i++)
+            for (int i = 0; i < listBox.Items.Count && i < pathListBox.Items.Count; i++)
             {
-                if (!list.Contains(listBox.Items[i].ToString()))
-                    list.Add(listBox.Items[i].ToString());
-            }
-
-            listBox.Items.Clear();
-
-            foreach (var item in list)
-            {
-                listBox.Items.Add(item);
+                string pair = listBox.Items[i].ToString() + "\n" + pathListBox.Items[i].ToString();
+                if (!list.Contains(pair))
+                    list.Add(pair);
+                else
+                {
+                    listBox.Items.RemoveAt(i);
+                    pathListBox.Items.RemoveAt(i--);
+                }
             }
         }
         /// <summary>
@@ -625,6 +625,7 @@ namespace MediaPlayer4Windows
             ff.MyProperty = ("images");
             TopMost = false;
             ff.ShowDialog();
+            ff.Dispose();
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
             {
                 TopMost = true;
@@ -649,6 +650,7 @@ namespace MediaPlayer4Windows
             foldersForm ff = new foldersForm();
             ff.MyProperty = ("video");
             ff.ShowDialog();
+            ff.Dispose();
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
             {
                 TopMost = true;
@@ -674,13 +676,14 @@ namespace MediaPlayer4Windows
         {
             try
             {
-                // Root nodes have no parent, so Parent.Tag throws; the catch leaves the last file
-                // name and path in place.
+                // Root nodes have no parent, so Parent.Tag throws; the catch then clears the path,
+                // so that no action applies to the file selected before.
                 fileName = mainTreeView.SelectedNode.ToString().Replace("TreeNode: ", string.Empty);
                 filePath = mainTreeView.SelectedNode.Parent.Tag.ToString() + "\\" + fileName;
             }
             catch
             {
+                filePath = "";
             }
         }
 
@@ -743,6 +746,8 @@ namespace MediaPlayer4Windows
                     apf.SongPath = filePath;
                     Visible = false;
                     apf.ShowDialog();
+                    // The playlist open for editing is read again, so that saving it keeps the song.
+                    lbPlaylists_SelectedIndexChanged(this, EventArgs.Empty);
                     if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
                     {
                         TopMost = true;
@@ -761,6 +766,7 @@ namespace MediaPlayer4Windows
                     apf.SongPath = filePath;
                     Visible = false;
                     apf.ShowDialog();
+                    lbPlaylists_SelectedIndexChanged(this, EventArgs.Empty);
                     if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
                     {
                         TopMost = true;
@@ -779,6 +785,7 @@ namespace MediaPlayer4Windows
             inputForm inputPlaylist = new inputForm();
             Visible = false;
             inputPlaylist.ShowDialog();
+            inputPlaylist.Dispose();
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
             {
                 TopMost = true;
@@ -850,6 +857,7 @@ namespace MediaPlayer4Windows
                 apf.SongPath = searchFilePath;
                 Visible = false;
                 apf.ShowDialog();
+                lbPlaylists_SelectedIndexChanged(this, EventArgs.Empty);
                 if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
                 {
                     TopMost = true;
@@ -894,16 +902,17 @@ namespace MediaPlayer4Windows
                     {
                         SearchTree(n); // call your recursive function
                     }
-                    // The text is put in the history and saved, then the box is cleared.
-                    searchComboBox.Items.Add(searchComboBox.Text);
-                    searchComboBox.Text = "";
-                    SaveComboBox(searchComboBox, search);
-
-                    // Text has already been set to "" above, so this is never true.
+                    // The clear command empties the history before it is added, as in
+                    // searchButton_Click.
                     if (searchComboBox.Text == "Clear search history.")
                     {
                         searchComboBox.Items.Clear();
                     }
+
+                    // The text is put in the history and saved, then the box is cleared.
+                    searchComboBox.Items.Add(searchComboBox.Text);
+                    searchComboBox.Text = "";
+                    SaveComboBox(searchComboBox, search);
 
                     statusLabel.Visible = false;
                     currentStateLabel.Visible = true;
@@ -932,7 +941,9 @@ namespace MediaPlayer4Windows
                 // itself, so it can be chosen again.
                 if (searchComboBox.Text != "Clear search history.")
                 {
-                    searchComboBox.Items.Add(searchComboBox.Text);
+                    // A chosen entry is in the history already.
+                    if (!searchComboBox.Items.Contains(searchComboBox.Text))
+                        searchComboBox.Items.Add(searchComboBox.Text);
                     searchComboBox.Text = "";
                     SaveComboBox(searchComboBox, search);
                 }

@@ -124,6 +124,7 @@ namespace MediaPlayer4Windows
             // ShowDialog blocks until the online video window closes; only then is the main form
             // shown again.
             y.ShowDialog();
+            y.Dispose();
             Show();
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
             {
@@ -149,6 +150,7 @@ namespace MediaPlayer4Windows
             foldersform.MyProperty = "audio";
             Visible = false;
             foldersform.ShowDialog();
+            foldersform.Dispose();
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
             {
                 TopMost = true;
@@ -313,15 +315,17 @@ namespace MediaPlayer4Windows
                     Properties.Settings.Default["MediaEnded"] = "no";
 
                     // Next(0, Count) returns 0 to Count-1, so with 5 results i is 0 to 4 and may
-                    // repeat the track just played. With no results i is 0 and setting
-                    // SelectedIndex throws, because this branch has no try block.
+                    // repeat the track just played. With no results there is nothing to play.
                     System.Random r = new System.Random();
+                    if (lbResults.Items.Count > 0)
+                    {
                         int i = r.Next(0, lbResults.Items.Count);
 
                         lbResultsPath.SelectedIndex = i;
                         lbResults.SelectedIndex = i;
                         PlaySong3();
-                        checkLabel.Text = ("");
+                    }
+                    checkLabel.Text = ("");
                 }
             }
         }
@@ -395,6 +399,7 @@ namespace MediaPlayer4Windows
             inputForm inputFormInstance = new inputForm();
             
             inputFormInstance.ShowDialog();
+            inputFormInstance.Dispose();
             
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")
             {
@@ -432,10 +437,9 @@ namespace MediaPlayer4Windows
         //Save playlist
         private void pictureBox8_Click(object sender, EventArgs e)
         {
-            // Duplicates are removed from each list on its own, so if names and paths repeat
-            // differently the two lists can fall out of alignment.
-            RemoveListBoxDuplicates(lbSongName);
-            RemoveListBoxDuplicates(lbPLSongPath);
+            // A song is a duplicate only where both its name and its path repeat, and it leaves
+            // both lists, so they stay aligned.
+            RemoveListBoxDuplicates(lbSongName, lbPLSongPath);
             try
                     { 
                         SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());

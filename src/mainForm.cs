@@ -407,17 +407,17 @@ namespace MediaPlayer4Windows
                 }
 
 
+                // The clear command empties the history before it is added, so the history keeps
+                // only that entry, which can be chosen again.
+                if (searchComboBox.Text == "Clear search history.")
+                {
+                    searchComboBox.Items.Clear();
+                }
                 // Every non-empty search is appended to the history, including repeats, and saved
                 // to the file named by `search`.
                 searchComboBox.Items.Add(searchComboBox.Text);
                 searchComboBox.Text = "";
                 SaveComboBox(searchComboBox, search);
-                // Text was cleared to "" on line 305, so this comparison never matches at this
-                // point.
-                if (searchComboBox.Text == "Clear search history.")
-                {
-                    searchComboBox.Items.Clear();
-                }
                 statusLabel.Visible = false;
                 currentStateLabel.Visible = true;
                 Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -438,6 +438,7 @@ namespace MediaPlayer4Windows
             TopMost = false;
             inputForm inputForm = new inputForm();
             inputForm.ShowDialog();
+            inputForm.Dispose();
             if (MediaPlayer4Windows.Properties.Settings.Default["OnTop"].ToString() == "ontop")
             {
                 TopMost = true;
@@ -518,11 +519,9 @@ namespace MediaPlayer4Windows
         private void clearDupesButton_Click(object sender, EventArgs e)
         {
 
-            // Duplicates are removed from each list on its own. If only one list had a duplicate,
-            // or the duplicates sit at different positions, the name and path lists can fall out
-            // of line with each other.
-            RemoveListBoxDuplicates(lbSongName);
-            RemoveListBoxDuplicates(lbPLSongPath);
+            // A song is a duplicate only where both its name and its path repeat, and it leaves
+            // both lists, so they stay aligned.
+            RemoveListBoxDuplicates(lbSongName, lbPLSongPath);
             try
             {
                 SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());
@@ -732,7 +731,8 @@ namespace MediaPlayer4Windows
                             lbSP.SelectedIndex = lbSL.SelectedIndex;
                             // Past the last entry, SelectedIndex + 1 is out of range and throws.
                             // The catch below then wraps both lists back to index 0, so continuous
-                            // playlist playback loops to the start.
+                            // playlist playback loops to the start; an empty list has no index 0,
+                            // and the outer catch ends the tick.
                             lbSP.SelectedIndex = lbSP.SelectedIndex + 1;
                             lbSL.SelectedIndex = lbSL.SelectedIndex + 1;
                             PlaySong2();
@@ -749,6 +749,7 @@ namespace MediaPlayer4Windows
                             checkLabel.Text = "";
                         }
                     }
+                    catch { }
                     finally
                     {
                         checkLabel.Text = "";
@@ -763,14 +764,16 @@ namespace MediaPlayer4Windows
                     // A new Random is seeded from the clock on every tick. Two calls close
                     // together can therefore return the same index.
                     Random r = new Random();
-                    // Random.Next has an exclusive upper bound, so x falls in 0..Count-1. If lbSL
-                    // is empty, x is 0, and setting SelectedIndex to 0 on an empty ListBox throws.
-                    // Nothing in this tick handler catches that exception.
-                    int x = r.Next(0, lbSL.Items.Count);
-                    lbSP.SelectedIndex = x;
-                    lbSL.SelectedIndex = x;
+                    // Random.Next has an exclusive upper bound, so x falls in 0..Count-1. An empty
+                    // lbSL, as after choosing an empty playlist, has nothing to play.
+                    if (lbSL.Items.Count > 0)
+                    {
+                        int x = r.Next(0, lbSL.Items.Count);
+                        lbSP.SelectedIndex = x;
+                        lbSL.SelectedIndex = x;
 
-                    PlaySong2();
+                        PlaySong2();
+                    }
                     checkLabel.Text = "";
 
                 }

@@ -87,16 +87,28 @@ namespace MediaPlayer4Windows.Tests
         public void PlaylistWrapsToItsFirstSongWhenTheLastEnds()
         {
             Playlist("mix", Audio + "/a.mp3", Audio + "/b.mp3");
+            Playlist("empty");
             mainForm form = Start("PLPlayBack", "continuous");
             ListBox songs = Get<ListBox>(form, "lbSL");
             AxWindowsMediaPlayer player = Get<AxWindowsMediaPlayer>(form, "mainPlayer");
-            Get<ListBox>(form, "lbPLS").SelectedIndex = 0;
+            Get<ListBox>(form, "lbPLS").SelectedItem = "mix.pl";
             songs.SelectedIndex = 1;
             Raise(songs, "OnDoubleClick");
             Assert.Equal(Audio + "/b.mp3", player.URL);
             Raise(player, "OnClick");
             Assert.True(Pump(() => player.URL == Audio + "/a.mp3"));
             Assert.Equal(0, songs.SelectedIndex);
+
+            // An empty playlist chosen while a song plays: its end plays nothing, in either mode.
+            Get<ListBox>(form, "lbPLS").SelectedItem = "empty.pl";
+            foreach (string mode in new[] { "continuous", "shuffle" })
+            {
+                Settings["PLPlayBack"] = mode;
+                Raise(player, "OnClick");
+                Assert.True(Pump(() => Get<Label>(form, "checkLabel").Text == ""));
+                Pump();
+            }
+            Assert.Equal(Audio + "/a.mp3", player.URL);
         }
 
         [Fact]
@@ -115,6 +127,14 @@ namespace MediaPlayer4Windows.Tests
             Get<Label>(form, "checkLabel").Text = "MediaEnded";
             Assert.True(Pump(() => player.URL != ""));
             Assert.Equal(Get<ListBox>(form, "lbResultsPath").SelectedItem.ToString().ToLower(), player.URL);
+
+            // With no results, the end of a medium plays nothing.
+            box.Text = "nothing";
+            Raise(Get<Button>(form, "searchButton"), "OnClick");
+            player.URL = "";
+            Get<Label>(form, "checkLabel").Text = "MediaEnded";
+            Assert.True(Pump(() => Get<Label>(form, "checkLabel").Text == ""));
+            Assert.Equal("", player.URL);
         }
 
         [Fact]
@@ -213,30 +233,32 @@ namespace MediaPlayer4Windows.Tests
         [Fact]
         public void PlaylistButtonsEditThePlFiles()
         {
-            Playlist("mix", "/x/a.mp3", "/x/b.mp3", "/x/a.mp3", "/x/c.mp3");
+            // A song of the same name from another folder is no duplicate: it keeps its path.
+            Playlist("mix", "/x/a.mp3", "/x/b.mp3", "/x/a.mp3", "/x/c.mp3", "/y/a.mp3");
             Playlist("old");
             mainForm form = Start();
             ListBox playlists = Get<ListBox>(form, "lbPlaylists");
             ListBox songs = Get<ListBox>(form, "lbSongName");
             playlists.SelectedItem = "mix.pl";
             Raise(Get<PictureBox>(form, "pictureBox8"), "OnClick");
-            Assert.Equal(new[] { "a.mp3", "b.mp3", "c.mp3" }, File.ReadAllLines(PlDir + "mix.pl"));
-            Assert.Equal(new[] { "/x/a.mp3", "/x/b.mp3", "/x/c.mp3" }, File.ReadAllLines(PlDir + "mix.plp"));
+            Assert.Equal(new[] { "a.mp3", "b.mp3", "c.mp3", "a.mp3" }, File.ReadAllLines(PlDir + "mix.pl"));
+            Assert.Equal(new[] { "/x/a.mp3", "/x/b.mp3", "/x/c.mp3", "/y/a.mp3" }, File.ReadAllLines(PlDir + "mix.plp"));
 
             songs.SelectedIndex = 1;
             Raise(Get<PictureBox>(form, "pictureBox7"), "OnClick");
-            Assert.Equal(new[] { "a.mp3", "c.mp3" }, File.ReadAllLines(PlDir + "mix.pl"));
-            Assert.Equal(new[] { "/x/a.mp3", "/x/c.mp3" }, File.ReadAllLines(PlDir + "mix.plp"));
+            Assert.Equal(new[] { "a.mp3", "c.mp3", "a.mp3" }, File.ReadAllLines(PlDir + "mix.pl"));
+            Assert.Equal(new[] { "/x/a.mp3", "/x/c.mp3", "/y/a.mp3" }, File.ReadAllLines(PlDir + "mix.plp"));
 
-            songs.SelectedIndex = 0;
-            Raise(Get<PictureBox>(form, "pictureBox4"), "OnClick");
-            Raise(Get<PictureBox>(form, "pictureBox8"), "OnClick");
-            Assert.Equal(new[] { "c.mp3", "a.mp3" }, File.ReadAllLines(PlDir + "mix.pl"));
-            Assert.Equal(new[] { "/x/c.mp3", "/x/a.mp3" }, File.ReadAllLines(PlDir + "mix.plp"));
-            songs.SelectedIndex = 1;
+            // The selected song moves, not the first one of its name.
+            songs.SelectedIndex = 2;
             Raise(Get<PictureBox>(form, "pictureBox3"), "OnClick");
-            Assert.Equal("a.mp3", songs.Items[0]);
-            Assert.Equal("/x/a.mp3", Get<ListBox>(form, "lbPLSongPath").Items[0]);
+            Raise(Get<PictureBox>(form, "pictureBox8"), "OnClick");
+            Assert.Equal(new[] { "a.mp3", "a.mp3", "c.mp3" }, File.ReadAllLines(PlDir + "mix.pl"));
+            Assert.Equal(new[] { "/x/a.mp3", "/y/a.mp3", "/x/c.mp3" }, File.ReadAllLines(PlDir + "mix.plp"));
+            songs.SelectedIndex = 1;
+            Raise(Get<PictureBox>(form, "pictureBox4"), "OnClick");
+            Assert.Equal("c.mp3", songs.Items[1]);
+            Assert.Equal("/x/c.mp3", Get<ListBox>(form, "lbPLSongPath").Items[1]);
 
             int index = playlists.SelectedIndex;
             Raise(Get<PictureBox>(form, index == 0 ? "pictureBox6" : "pictureBox5"), "OnClick");

@@ -45,6 +45,19 @@ namespace MediaPlayer4Windows.Tests
             Assert.Equal(new[] { "Clear search history.", "Song", "B" }, Get<ComboBox>(form, "searchComboBox").Items.Cast<string>());
             Get<ComboBox>(form, "searchComboBox").SelectedIndex = 0;
             Assert.Equal(new[] { "Clear search history." }, File.ReadAllLines(Home + "search.txt"));
+
+            // The clear command typed in the box clears the history too, by button or by Enter.
+            box = Get<ComboBox>(form, "searchComboBox");
+            box.Text = "b";
+            Raise(Get<Button>(form, "searchButton"), "OnClick");
+            box.Text = "Clear search history.";
+            Raise(Get<Button>(form, "searchButton"), "OnClick");
+            Assert.Equal(new[] { "Clear search history." }, File.ReadAllLines(Home + "search.txt"));
+            box.Text = "b";
+            Key(box, Keys.Enter);
+            box.Text = "Clear search history.";
+            Key(box, Keys.Enter);
+            Assert.Equal(new[] { "Clear search history." }, box.Items.Cast<string>());
         }
 
         [Fact]
@@ -82,13 +95,15 @@ namespace MediaPlayer4Windows.Tests
             Assert.Equal(new object[] { "rock.pl" }, Get<ListBox>(form, "lbPLS").Items.Cast<object>());
 
             File.WriteAllText(PlDir + "rock.pl", "a.mp3\n");
-            var seen = OnModal(m =>
+            // The message box is awaited only once the input form is answered, so that one timer
+            // acts on each window.
+            var message = new System.Collections.Generic.List<string>();
+            OnModal(m =>
             {
-                OnModal(box => box.DialogResult = DialogResult.OK).ForEach(_ => { });
+                message = OnModal(box => box.DialogResult = DialogResult.OK);
                 Get<TextBox>(m, "inputTextBox").Text = "rock";
                 Raise(Get<Button>(m, "okButton"), "OnClick");
             });
-            var message = OnModal(box => box.DialogResult = DialogResult.OK);
             Raise(create, "OnClick");
             Assert.Equal(new[] { "You already have a playlist of that name." }, message);
             Assert.Equal("a.mp3\n", File.ReadAllText(PlDir + "rock.pl"));
@@ -105,8 +120,11 @@ namespace MediaPlayer4Windows.Tests
             mainForm form = Start();
             TreeView tree = Get<TreeView>(form, "mainTreeView");
             tree.SelectedNode = Node(tree, "AUDIO", Audio, "a.mp3");
+            Get<ListBox>(form, "lbPlaylists").SelectedItem = "mix.pl";
             OnModal(m => Raise(Get<Button>(m, "addButton"), "OnClick"));
             Menu(Get<ContextMenuStrip>(form, "mainContextMenuStrip"), "Add to playlist...");
+            // The playlist open for editing shows the added song, so saving it keeps the song.
+            Raise(Get<PictureBox>(form, "pictureBox8"), "OnClick");
             Assert.Equal(new[] { "b.mp3", "a.mp3" }, File.ReadAllLines(PlDir + "mix.pl"));
             Assert.Equal(new[] { "/x/b.mp3", Audio + "\\a.mp3" }, File.ReadAllLines(PlDir + "mix.plp"));
             Assert.True(form.Visible);

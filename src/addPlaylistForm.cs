@@ -37,7 +37,7 @@ namespace MediaPlayer4Windows
             string folder = Application.StartupPath + "\\playlists\\";
             string playlist = playlistsListBox.SelectedItem.ToString();
             File.AppendAllText(folder + playlist, FileName + Environment.NewLine);
-            File.AppendAllText(folder + playlist.Replace(".pl", ".plp"), SongPath + Environment.NewLine);
+            File.AppendAllText(folder + Path.ChangeExtension(playlist, ".plp"), SongPath + Environment.NewLine);
             this.Close();
         }
 

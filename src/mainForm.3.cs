@@ -355,7 +355,7 @@ namespace MediaPlayer4Windows
                     lbPLSongPath.Items.RemoveAt(lbPLSongPath.SelectedIndex);
                     lbSongName.Items.RemoveAt(lbSongName.SelectedIndex);
                     SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());
-                    SaveListBox(lbPLSongPath, plDir + lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp"));
+                    SaveListBox(lbPLSongPath, plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
                     // Selecting index 0 throws when the list is now empty; the empty catch
                     // swallows that after the files have already been saved.
                     lbSongName.SetSelected(0, true);
@@ -369,12 +369,10 @@ namespace MediaPlayer4Windows
         {
             try
             {
-                // Replace swaps every ".pl" in the whole name, not only the extension, so a name
-                // containing ".pl" elsewhere maps to a different .plp path.
                 if (File.Exists(plDir + lbPlaylists.SelectedItem.ToString()))
                 { File.Delete(plDir + lbPlaylists.SelectedItem.ToString()); }
-                if (File.Exists(plDir + lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp")))
-                { File.Delete(plDir + lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp")); }
+                if (File.Exists(plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp")))
+                { File.Delete(plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp")); }
 
                 lbPlaylists.Items.Clear();
                 PopulateListBox(lbPlaylists, Application.StartupPath + @"\playlists\", "*.pl");
@@ -443,7 +441,7 @@ namespace MediaPlayer4Windows
             try
                     { 
                         SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());
-                        SaveListBox(lbPLSongPath, plDir + lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp"));
+                        SaveListBox(lbPLSongPath, plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
                     }
                    
                 catch { }
@@ -476,7 +474,7 @@ namespace MediaPlayer4Windows
                     lbSongName.Items.Clear();
                     LoadListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());
                     lbPLSongPath.Items.Clear();
-                    LoadListBox(lbPLSongPath, plDir + lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp"));
+                    LoadListBox(lbPLSongPath, plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
                 }
             }
             catch { }

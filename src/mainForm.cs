@@ -208,10 +208,7 @@ namespace MediaPlayer4Windows
                                     // line for line. Both are rewritten after every add, so the
                                     // files stay in step with the two list boxes.
                                     SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());
-                                    // Replace(".pl", ".plp") replaces every occurrence of ".pl" in
-                                    // the name, including any in the middle of it. A name like
-                                    // "a.plx.pl" would therefore map to "a.plpx.plp".
-                                    SaveListBox(lbPLSongPath, plDir + (lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp")));
+                                    SaveListBox(lbPLSongPath, plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
                                 }
                             }
 
@@ -239,7 +236,7 @@ namespace MediaPlayer4Windows
                                 lbPLSongPath.Items.Add(plSongPathLabel.Text);
                                 lbSongName.Items.Add(plFileName);
                                 SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());
-                                SaveListBox(lbPLSongPath, plDir + (lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp")));
+                                SaveListBox(lbPLSongPath, plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
                             }
 
                         }
@@ -265,7 +262,7 @@ namespace MediaPlayer4Windows
                                     lbPLSongPath.Items.Add(plSongPathLabel.Text);
                                     lbSongName.Items.Add(plFileName);
                                     SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString() );
-                                    SaveListBox(lbPLSongPath, plDir + (lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp")));
+                                    SaveListBox(lbPLSongPath, plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
                                 }
                             }
                     }
@@ -334,7 +331,7 @@ namespace MediaPlayer4Windows
                     lbSL.Items.Clear();
                     LoadListBox(lbSL, plDir + lbPLS.SelectedItem.ToString());
                     lbSP.Items.Clear();
-                    LoadListBox(lbSP, plDir + (lbPLS.SelectedItem.ToString().Replace(".pl", ".plp")));
+                    LoadListBox(lbSP, plDir + Path.ChangeExtension(lbPLS.SelectedItem.ToString(), ".plp"));
                 }
             }
         }
@@ -500,9 +497,9 @@ namespace MediaPlayer4Windows
                     File.Delete(plDir + lbPlaylists.SelectedItem.ToString());
                 }
 
-                if (File.Exists(plDir + (lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp"))))
+                if (File.Exists(plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp")))
                 {
-                    File.Delete(plDir + (lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp")));
+                    File.Delete(plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
                 }
 
                 lbPlaylists.Items.Clear();
@@ -525,7 +522,7 @@ namespace MediaPlayer4Windows
             try
             {
                 SaveListBox(lbSongName, plDir + lbPlaylists.SelectedItem.ToString());
-                SaveListBox(lbPLSongPath, plDir + lbPlaylists.SelectedItem.ToString().Replace(".pl", ".plp"));
+                SaveListBox(lbPLSongPath, plDir + Path.ChangeExtension(lbPlaylists.SelectedItem.ToString(), ".plp"));
             }
             catch { }
         }

@@ -6,7 +6,7 @@ namespace MediaPlayer4Windows
     public partial class foldersForm : Form
     {
         // Which folder list is edited: "audio", "images" or "video".
-        public string MyProperty { get; set; }
+        public string ListName { get; set; }
 
         public foldersForm()
         {
@@ -16,12 +16,12 @@ namespace MediaPlayer4Windows
         // The list file in the startup folder, one folder a line.
         private string ListFile()
         {
-            return Application.StartupPath + "\\" + MyProperty + ".txt";
+            return Application.StartupPath + "\\" + ListName + ".txt";
         }
 
         private void foldersForm_Load(object sender, EventArgs e)
         {
-            this.Text = "Folders: " + MyProperty;
+            this.Text = "Folders: " + ListName;
             mainForm.LoadListBox(foldersListBox, ListFile());
         }
 

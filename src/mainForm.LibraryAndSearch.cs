@@ -334,7 +334,7 @@ namespace MediaPlayer4Windows
                 SearchTreeMenu(tn);
             }
         }
-        private void SearchTreeMenu2(TreeNode treeNode)
+        private void SearchTreeTrayMenu(TreeNode treeNode)
         {
             foreach (System.Windows.Forms.TreeNode tn in treeNode.Nodes)
             {
@@ -366,7 +366,7 @@ namespace MediaPlayer4Windows
                         }
                     }
                 }
-                SearchTreeMenu2(tn);
+                SearchTreeTrayMenu(tn);
             }
         }
         /// <summary>
@@ -622,7 +622,7 @@ namespace MediaPlayer4Windows
             // TopMost is turned off so the modal dialog is not hidden behind this form.
             TopMost = false;
             foldersForm ff = new foldersForm();
-            ff.MyProperty = ("images");
+            ff.ListName = ("images");
             TopMost = false;
             ff.ShowDialog();
             ff.Dispose();
@@ -648,7 +648,7 @@ namespace MediaPlayer4Windows
         {
             TopMost = false;
             foldersForm ff = new foldersForm();
-            ff.MyProperty = ("video");
+            ff.ListName = ("video");
             ff.ShowDialog();
             ff.Dispose();
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")

@@ -32,11 +32,11 @@ namespace MediaPlayer4Windows
 
                     //Search().
                     TreeNodeCollection nodes = searchTreeView.Nodes;
-                    // Each top-level node of searchTreeView is handed to SearchTreeMenu2, which
+                    // Each top-level node of searchTreeView is handed to SearchTreeTrayMenu, which
                     // fills lbResults and lbResultsPath.
                     foreach (TreeNode n in nodes)
                     {
-                        SearchTreeMenu2(n);
+                        SearchTreeTrayMenu(n);
                     }
 
 
@@ -147,7 +147,7 @@ namespace MediaPlayer4Windows
         {
             TopMost = false;
             foldersForm foldersform = new foldersForm();
-            foldersform.MyProperty = "audio";
+            foldersform.ListName = "audio";
             Visible = false;
             foldersform.ShowDialog();
             foldersform.Dispose();
@@ -266,7 +266,7 @@ namespace MediaPlayer4Windows
                 if (Properties.Settings.Default["SPlayBack"].ToString() == "repeat")
                 {
                     Properties.Settings.Default["MediaEnded"] = "no";
-                    PlaySong3();
+                    PlaySearchResult();
                     checkLabel.Text = ("");
                 }
 
@@ -286,7 +286,7 @@ namespace MediaPlayer4Windows
                         {
                             lbResults.SelectedIndex = 0;
                             lbResultsPath.SelectedIndex = 0;
-                            PlaySong3();
+                            PlaySearchResult();
                             checkLabel.Text = ("");
                         }
                         else
@@ -296,7 +296,7 @@ namespace MediaPlayer4Windows
                             lbResultsPath.SelectedIndex = (lbResults.SelectedIndex);
                             lbResultsPath.SelectedIndex = lbResultsPath.SelectedIndex + 1;
                             lbResults.SelectedIndex = (lbResults.SelectedIndex + 1);
-                            PlaySong3();
+                            PlaySearchResult();
                             checkLabel.Text = ("");
                         }
                     }
@@ -323,7 +323,7 @@ namespace MediaPlayer4Windows
 
                         lbResultsPath.SelectedIndex = i;
                         lbResults.SelectedIndex = i;
-                        PlaySong3();
+                        PlaySearchResult();
                     }
                     checkLabel.Text = ("");
                 }

@@ -308,7 +308,7 @@ namespace MediaPlayer4Windows
         // SEARCH RESULTS DOUBLECLICKED/RETURNED
         private void lbResults_DoubleClick(object sender, EventArgs e)
         {
-            PlaySong3();
+            PlaySearchResult();
 
         }
 
@@ -363,7 +363,7 @@ namespace MediaPlayer4Windows
 
         private void lbSL_DoubleClick(object sender, EventArgs e)
         {
-            PlaySong2();
+            PlayPlaylistSong();
         }
 
         
@@ -709,7 +709,7 @@ namespace MediaPlayer4Windows
                 if (MediaPlayer4Windows.Properties.Settings.Default["PLPlayBack"].ToString() == "repeat")
                 {
                     MediaPlayer4Windows.Properties.Settings.Default["MediaEnded"] = "no";
-                    PlaySong2();
+                    PlayPlaylistSong();
                     checkLabel.Text = "";
                 }
 
@@ -724,7 +724,7 @@ namespace MediaPlayer4Windows
                             MediaPlayer4Windows.Properties.Settings.Default["MediaEnded"] = "no";
                             // lbSP holds the full paths and lbSL holds the display names of the
                             // same playlist, one line each. The two indexes must move together, or
-                            // PlaySong2 plays one entry's path under another entry's name.
+                            // PlayPlaylistSong plays one entry's path under another entry's name.
                             lbSP.SelectedIndex = lbSL.SelectedIndex;
                             // Past the last entry, SelectedIndex + 1 is out of range and throws.
                             // The catch below then wraps both lists back to index 0, so continuous
@@ -732,7 +732,7 @@ namespace MediaPlayer4Windows
                             // and the outer catch ends the tick.
                             lbSP.SelectedIndex = lbSP.SelectedIndex + 1;
                             lbSL.SelectedIndex = lbSL.SelectedIndex + 1;
-                            PlaySong2();
+                            PlayPlaylistSong();
                             checkLabel.Text = "";
                         }
                         catch
@@ -742,7 +742,7 @@ namespace MediaPlayer4Windows
                             lbSP.SelectedIndex = 0;
                             lbSL.SelectedIndex = 0;
                             lbSP.SelectedIndex = lbSL.SelectedIndex;
-                            PlaySong2();
+                            PlayPlaylistSong();
                             checkLabel.Text = "";
                         }
                     }
@@ -769,7 +769,7 @@ namespace MediaPlayer4Windows
                         lbSP.SelectedIndex = x;
                         lbSL.SelectedIndex = x;
 
-                        PlaySong2();
+                        PlayPlaylistSong();
                     }
                     checkLabel.Text = "";
 
@@ -1114,7 +1114,7 @@ namespace MediaPlayer4Windows
  
                                     TopMost = false;
                                     videoForm videoform = new videoForm();
-                                    videoform.MyProperty = lowerpath;
+                                    videoform.MediaPath = lowerpath;
                                     videoform.Type = "audio";
                                     videoform.FileName = fileName;
                                     videoform.SongPath = lowerpath;
@@ -1152,7 +1152,7 @@ namespace MediaPlayer4Windows
                                     // Images always open in a separate window, whatever the
                                     // "OpenNew" setting is.
                                     videoForm videoform = new videoForm();
-                                        videoform.MyProperty = lowerpath;
+                                        videoform.MediaPath = lowerpath;
                                         videoform.Type = "image";
                                         videoform.FileName = fileName;
                                         videoform.SongPath = lowerpath;
@@ -1182,7 +1182,7 @@ namespace MediaPlayer4Windows
 
                                     videoForm videoform = new videoForm();
 
-                                    videoform.MyProperty = lowerpath;
+                                    videoform.MediaPath = lowerpath;
                                     videoform.Type = "video";
                                     videoform.FileName = fileName;
                                     videoform.SongPath = lowerpath;
@@ -1211,7 +1211,7 @@ namespace MediaPlayer4Windows
         }
 
         // PLAYLIST
-        private void PlaySong2()
+        private void PlayPlaylistSong()
         {
             try
             {
@@ -1245,7 +1245,7 @@ namespace MediaPlayer4Windows
 
                                     TopMost = false;
                                     videoForm videoform = new videoForm();
-                                    videoform.MyProperty = lowerpath;
+                                    videoform.MediaPath = lowerpath;
                                     videoform.Type = "audio";
                                     videoform.FileName = fileName;
                                     videoform.SongPath = lowerpath;
@@ -1276,7 +1276,7 @@ namespace MediaPlayer4Windows
                                 if (File.Exists(lowerpath))
                                 {
                                     videoForm videoform = new videoForm();
-                                        videoform.MyProperty = lowerpath;
+                                        videoform.MediaPath = lowerpath;
                                         videoform.Type = "image";
                                         videoform.FileName = fileName;
                                         videoform.SongPath = lowerpath;
@@ -1308,7 +1308,7 @@ namespace MediaPlayer4Windows
                                     mainPlayer.Ctlcontrols.stop();
                                     TopMost = false;
                                     videoForm videoform = new videoForm();
-                                    videoform.MyProperty = lowerpath;
+                                    videoform.MediaPath = lowerpath;
                                     videoform.Type = "video";
                                     videoform.FileName = fileName;
                                     videoform.SongPath = lowerpath;
@@ -1337,7 +1337,7 @@ namespace MediaPlayer4Windows
         }
 
         // SEARCH RESULTS
-        private void PlaySong3()
+        private void PlaySearchResult()
         {
             try
             {
@@ -1367,7 +1367,7 @@ namespace MediaPlayer4Windows
                                     mainPlayer.Ctlcontrols.stop();
                                     TopMost = false;
                                     videoForm videoform = new videoForm();
-                                    videoform.MyProperty = lowerpath;
+                                    videoform.MediaPath = lowerpath;
                                     videoform.Type = "audio";
                                     videoform.FileName = fileName;
                                     videoform.SongPath = lowerpath;
@@ -1398,7 +1398,7 @@ namespace MediaPlayer4Windows
                                 if (File.Exists(lowerpath))
                                 {
                                     videoForm videoform = new videoForm();
-                                        videoform.MyProperty = lowerpath;
+                                        videoform.MediaPath = lowerpath;
                                         videoform.Type = "image";
                                         videoform.FileName = fileName;
                                         videoform.SongPath = lowerpath;
@@ -1430,7 +1430,7 @@ namespace MediaPlayer4Windows
                                     mainPlayer.Ctlcontrols.stop();
                                     TopMost = false;
                                     videoForm videoform = new videoForm();
-                                    videoform.MyProperty = lowerpath;
+                                    videoform.MediaPath = lowerpath;
                                     videoform.Type = "video";
                                     videoform.FileName = fileName;
                                     videoform.SongPath = lowerpath;

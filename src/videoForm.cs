@@ -8,7 +8,7 @@ namespace MediaPlayer4Windows
     public partial class videoForm : Form
     {
         // The path of the file to show.
-        public string MyProperty { get; set; }
+        public string MediaPath { get; set; }
 
         // "audio", "video" or "image".
         public string Type { get; set; }
@@ -33,7 +33,7 @@ namespace MediaPlayer4Windows
             {
                 player.Visible = false;
                 // The image is copied out of the stream, so the file is not kept open or locked.
-                using (FileStream fs = new FileStream(MyProperty, FileMode.Open, FileAccess.Read))
+                using (FileStream fs = new FileStream(MediaPath, FileMode.Open, FileAccess.Read))
                 using (Image image = Image.FromStream(fs))
                 {
                     pictureBox.Image = new Bitmap(image);
@@ -43,7 +43,7 @@ namespace MediaPlayer4Windows
             {
                 pictureBox.Visible = false;
                 player.settings.volume = (int)Properties.Settings.Default["Volume"];
-                player.URL = MyProperty;
+                player.URL = MediaPath;
             }
         }
 

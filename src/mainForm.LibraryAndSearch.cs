@@ -19,8 +19,7 @@ namespace MediaPlayer4Windows
         //Get the current monitor dimensions.
         private Size GetMonitorDimensions()
         {
-            Size screenSize = SystemInformation.PrimaryMonitorSize;
-            return screenSize;
+            return SystemInformation.PrimaryMonitorSize;
         }
         #endregion
 
@@ -485,14 +484,14 @@ namespace MediaPlayer4Windows
         }
         private void listColorButton_Click(object sender, EventArgs e)
         {
-            ColorDialog fontColorDialog = new ColorDialog();
-            fontColorDialog.AllowFullOpen = false;
-            fontColorDialog.ShowHelp = true;
+            ColorDialog listColorDialog = new ColorDialog();
+            listColorDialog.AllowFullOpen = false;
+            listColorDialog.ShowHelp = true;
 
-            if (fontColorDialog.ShowDialog() == DialogResult.OK)
+            if (listColorDialog.ShowDialog() == DialogResult.OK)
             {
                 // Saved straight away so the colour is kept on the next start.
-                MediaPlayer4Windows.Properties.Settings.Default.ListColor = fontColorDialog.Color;
+                MediaPlayer4Windows.Properties.Settings.Default.ListColor = listColorDialog.Color;
                 MediaPlayer4Windows.Properties.Settings.Default.Save();
                 mainTreeView.BackColor = MediaPlayer4Windows.Properties.Settings.Default.ListColor;
                 playlistTreeView.BackColor = MediaPlayer4Windows.Properties.Settings.Default.ListColor;
@@ -552,23 +551,15 @@ namespace MediaPlayer4Windows
                 getParentLabel.Text = "No parent node.";
             }
 
-            int nodeIndex;
-            TreeNode tn = new TreeNode();
-            tn = mainTreeView.SelectedNode;
             // IndexOf looks only at the root collection, so any node below the roots gives -1.
-            nodeIndex = mainTreeView.Nodes.IndexOf(tn);
-            string ToStr = String.Empty;
-            ToStr = nodeIndex.ToString();
-            parentIndexLabel.Text = ToStr;
+            int nodeIndex = mainTreeView.Nodes.IndexOf(mainTreeView.SelectedNode);
+            parentIndexLabel.Text = nodeIndex.ToString();
 
 
 
             // true counts every descendant, not just the direct children.
             int count = mainTreeView.SelectedNode.GetNodeCount(true);
             countLabel.Text = count.ToString();
-
-
-            int totalShownNodes = mainTreeView.SelectedNode.GetNodeCount(false);
 
         }
 
@@ -622,7 +613,7 @@ namespace MediaPlayer4Windows
             // TopMost is turned off so the modal dialog is not hidden behind this form.
             TopMost = false;
             foldersForm ff = new foldersForm();
-            ff.ListName = ("images");
+            ff.ListName = "images";
             TopMost = false;
             ff.ShowDialog();
             ff.Dispose();
@@ -648,7 +639,7 @@ namespace MediaPlayer4Windows
         {
             TopMost = false;
             foldersForm ff = new foldersForm();
-            ff.ListName = ("video");
+            ff.ListName = "video";
             ff.ShowDialog();
             ff.Dispose();
             if (Properties.Settings.Default["OnTop"].ToString() == "ontop")

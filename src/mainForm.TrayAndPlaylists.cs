@@ -25,7 +25,7 @@ namespace MediaPlayer4Windows
                 if (toolStripTextBox2.Text != "")
                 {
                     //statusLabel on
-                    statusLabel.Text = ("Searching for " + toolStripTextBox2.Text + "...");
+                    statusLabel.Text = "Searching for " + toolStripTextBox2.Text + "...";
                     statusLabel.Visible = true;
                     currentStateLabel.Visible = false;
                     Cursor.Current = CreateCursor(Properties.Resources.searching1, 5, 5);
@@ -194,14 +194,12 @@ namespace MediaPlayer4Windows
 
         private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string loadToForm = "PlayBack";
-            LoadSettingsToForm(loadToForm);
+            LoadSettingsToForm("PlayBack");
         }
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            string loadToForm = "PlayBack";
-            LoadSettingsToForm(loadToForm);
+            LoadSettingsToForm("PlayBack");
         }
 
         private void minimizeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -267,13 +265,13 @@ namespace MediaPlayer4Windows
                 {
                     Properties.Settings.Default["MediaEnded"] = "no";
                     PlaySearchResult();
-                    checkLabel.Text = ("");
+                    checkLabel.Text = "";
                 }
 
                 if (Properties.Settings.Default["SPlayBack"].ToString() == "continuous")
                 {
                     Properties.Settings.Default["MediaEnded"] = "no";
-                    checkLabel.Text = ("");
+                    checkLabel.Text = "";
                     // Any exception while advancing is swallowed, for example when the result list
                     // is empty and the selected index is -1; the finally block still clears
                     // checkLabel.
@@ -287,17 +285,17 @@ namespace MediaPlayer4Windows
                             lbResults.SelectedIndex = 0;
                             lbResultsPath.SelectedIndex = 0;
                             PlaySearchResult();
-                            checkLabel.Text = ("");
+                            checkLabel.Text = "";
                         }
                         else
                         {
                             // The path list is first aligned to the result list and then advanced,
                             // so both end one past the old result index.
-                            lbResultsPath.SelectedIndex = (lbResults.SelectedIndex);
+                            lbResultsPath.SelectedIndex = lbResults.SelectedIndex;
                             lbResultsPath.SelectedIndex = lbResultsPath.SelectedIndex + 1;
-                            lbResults.SelectedIndex = (lbResults.SelectedIndex + 1);
+                            lbResults.SelectedIndex = lbResults.SelectedIndex + 1;
                             PlaySearchResult();
-                            checkLabel.Text = ("");
+                            checkLabel.Text = "";
                         }
                     }
                     catch
@@ -306,7 +304,7 @@ namespace MediaPlayer4Windows
                     }
                     finally
                     {
-                        checkLabel.Text = ("");
+                        checkLabel.Text = "";
                     }
                 }
 
@@ -325,7 +323,7 @@ namespace MediaPlayer4Windows
                         lbResults.SelectedIndex = i;
                         PlaySearchResult();
                     }
-                    checkLabel.Text = ("");
+                    checkLabel.Text = "";
                 }
             }
         }
@@ -482,8 +480,7 @@ namespace MediaPlayer4Windows
 
         private void optionsButton_Click(object sender, EventArgs e)
         {
-            string loadToForm = "SearchOptions";
-            LoadSettingsToForm(loadToForm);
+            LoadSettingsToForm("SearchOptions");
         }
 
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
@@ -516,14 +513,14 @@ namespace MediaPlayer4Windows
         {
             // When the player volume differs from the saved value, the player is taken as correct
             // and saved; otherwise the saved value is written back to the player.
-            if (mainPlayer.settings.volume != ((int)Properties.Settings.Default["Volume"]))
+            if (mainPlayer.settings.volume != (int)Properties.Settings.Default["Volume"])
             {
                 Properties.Settings.Default["Volume"] = mainPlayer.settings.volume;
                 Properties.Settings.Default.Save();
             }
             else
             {
-                mainPlayer.settings.volume = ((int)Properties.Settings.Default["Volume"]);
+                mainPlayer.settings.volume = (int)Properties.Settings.Default["Volume"];
             }
         }
 

@@ -833,7 +833,7 @@ namespace MediaPlayer4Windows
                         // Tag is set only when a child is added, so a folder with no matches keeps
                         // a null Tag. The play methods rely on the parent's Tag to rebuild the
                         // full path.
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -852,7 +852,7 @@ namespace MediaPlayer4Windows
                     {
                         string fileName = System.IO.Path.GetFileName(file);
                         node.Nodes.Add(fileName);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -877,7 +877,7 @@ namespace MediaPlayer4Windows
                     {
                         node.Nodes.Add(directoryNode);
 
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -897,7 +897,7 @@ namespace MediaPlayer4Windows
                         // and the Tag keep their original case.
                         string fileName = System.IO.Path.GetFileName(file.ToLower());
                         node.Nodes.Add(fileName);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
 
                     }
 
@@ -920,7 +920,7 @@ namespace MediaPlayer4Windows
                     if (directoryNode.Nodes.Count > 0)
                     {
                         node.Nodes.Add(directoryNode);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -936,7 +936,7 @@ namespace MediaPlayer4Windows
                     {
                         string fileName = System.IO.Path.GetFileName(file);
                         node.Nodes.Add(fileName);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -959,7 +959,7 @@ namespace MediaPlayer4Windows
                     {
                         node.Nodes.Add(directoryNode);
 
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -977,7 +977,7 @@ namespace MediaPlayer4Windows
 
                         string fileName = System.IO.Path.GetFileName(file.ToLower());
                         node.Nodes.Add(fileName);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
 
                     }
 
@@ -1000,7 +1000,7 @@ namespace MediaPlayer4Windows
                     if (directoryNode.Nodes.Count > 0)
                     {
                         node.Nodes.Add(directoryNode);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -1016,7 +1016,7 @@ namespace MediaPlayer4Windows
                     {
                         string fileName = System.IO.Path.GetFileName(file);
                         node.Nodes.Add(fileName);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -1039,7 +1039,7 @@ namespace MediaPlayer4Windows
                     {
                         node.Nodes.Add(directoryNode);
 
-                        node.Tag = path.ToString();
+                        node.Tag = path;
                     }
                 }
             }
@@ -1057,7 +1057,7 @@ namespace MediaPlayer4Windows
 
                         string fileName = System.IO.Path.GetFileName(file.ToLower());
                         node.Nodes.Add(fileName);
-                        node.Tag = path.ToString();
+                        node.Tag = path;
 
                     }
 
